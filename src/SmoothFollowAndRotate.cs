@@ -1,0 +1,52 @@
+using UnityEngine;
+
+[System.Serializable]
+[AddComponentMenu("Camera-Control/Smooth Follow")]
+public class SmoothFollowAndRotate : MonoBehaviour
+{
+	public Transform target;
+	public float distance;
+	public float height;
+	public float heightDamping;
+	public float rotationDamping;
+	public object wantedRotationAngle;
+	public object wantedHeight;
+	public object currentRotationAngle;
+	public object currentHeight;
+	public object currentRotation;
+	public SmoothFollowAndRotate()
+	{
+		this.distance = 10.0f;
+		this.height = 50.0f;
+		this.heightDamping = 2.0f;
+		this.rotationDamping = 3.0f;
+	}
+	
+	public virtual void LateUpdate()
+	{
+		if(!this.target)
+		{
+			return;
+		}
+		this.wantedRotationAngle = this.target.eulerAngles.y;
+		this.wantedHeight = this.target.position.y + this.height;
+		this.currentRotationAngle = this.transform.eulerAngles.y;
+		this.currentHeight = this.transform.position.y;
+		this.currentRotationAngle = Mathf.LerpAngle((float)this.currentRotationAngle, (float)this.wantedRotationAngle, this.rotationDamping * Time.deltaTime);
+		this.currentHeight = Mathf.Lerp((float)this.currentHeight, (float)this.wantedHeight, this.heightDamping * Time.deltaTime);
+		this.currentRotation = Quaternion.Euler(0, (float)this.currentRotationAngle, 0);
+		this.transform.position = this.target.position;
+		this.transform.position -= Vector3.forward * this.distance;
+		var tempCurrentHeight = this.currentHeight;
+		var tempPosition = this.transform.position;
+		tempPosition.y = (float)tempCurrentHeight;
+		this.transform.position = tempPosition;
+		this.transform.RotateAround(this.target.position, Vector3.up, 30 * Time.deltaTime);
+		this.transform.LookAt(this.target);
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}
