@@ -1,0 +1,11 @@
+public enum LanguageType
+{
+	English,
+	French,
+	German,
+	Dansk,
+	Dutch,
+	Italian,
+	Spanish,
+	Portuguese
+}
