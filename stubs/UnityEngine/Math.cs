@@ -80,7 +80,7 @@ namespace UnityEngine
 			{
 				delta -= 360f;
 			}
-			return a + delta * Math.Clamp(t, 0f, 1f);
+			return Lerp(a, a + delta, t);
 		}
 
 		internal static float Repeat(float t, float length)
