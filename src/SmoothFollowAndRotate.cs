@@ -36,7 +36,7 @@ public class SmoothFollowAndRotate : MonoBehaviour
 		this.currentHeight = Mathf.Lerp((float)this.currentHeight, (float)this.wantedHeight, this.heightDamping * Time.deltaTime);
 		this.currentRotation = Quaternion.Euler(0, (float)this.currentRotationAngle, 0);
 		this.transform.position = this.target.position;
-		this.transform.position -= Vector3.forward * this.distance;
+		this.transform.position -= (Quaternion)this.currentRotation * Vector3.forward * this.distance;
 		var tempCurrentHeight = this.currentHeight;
 		var tempPosition = this.transform.position;
 		tempPosition.y = (float)tempCurrentHeight;

@@ -50,6 +50,11 @@ public class SceneTests
 		Assert.Equal(MathF.Atan2(2, 10) * 180 / MathF.PI, camera.transform.eulerAngles.x, 2);
 		Run(1);
 		Assert.Equal(2 + 48 * 2 * Frame, camera.transform.position.y, 3);
+		camera.target.Rotate(new Vector3(0, 90, 0));
+		Run(250);
+		var behind = 10 * MathF.PI / 180;
+		Near(new Vector3(1 - 10 * MathF.Cos(behind), 50, 2 + 10 * MathF.Sin(behind)), camera.transform.position);
+		Assert.Equal(100f, camera.transform.eulerAngles.y, 1);
 	}
 
 	[Fact]

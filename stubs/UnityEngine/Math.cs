@@ -63,6 +63,11 @@ namespace UnityEngine
 		{
 			return new Quaternion { value = System.Numerics.Quaternion.CreateFromYawPitchRoll(Mathf.Rad(y), Mathf.Rad(x), Mathf.Rad(z)) };
 		}
+
+		public static Vector3 operator *(Quaternion q, Vector3 v)
+		{
+			return Vector3.From(System.Numerics.Vector3.Transform(v.ToNumerics(), q.value));
+		}
 	}
 
 	public class Mathf
