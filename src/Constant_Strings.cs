@@ -140,7 +140,7 @@ public class Constant_Strings : MonoBehaviour
 			}
 			else
 			{
-				if(tempString == "de-de" || tempString == "de-at" || tempString == "de-li" || tempString == "de-lu" || tempString == "de-ch")
+				if(tempString == "de" || tempString == "de-de" || tempString == "de-at" || tempString == "de-li" || tempString == "de-lu" || tempString == "de-ch")
 				{
 					Constant_Init.selectedLang = (int)LanguageType.German;
 				}

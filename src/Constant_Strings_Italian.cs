@@ -104,7 +104,7 @@ public class Constant_Strings_Italian : MonoBehaviour
 		PAUSED 				= "In pausa";
 		
 		SPEED 				= "Velocità";
-		KM_HR 				= "cm/ora";
+		KM_HR 				= "km/ora";
 		POSITION 			= "POS";
 		LAP 				= "Giro";
 		TOUCH_TO_START 		= "Toccare per avviare";

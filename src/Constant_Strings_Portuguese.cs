@@ -112,7 +112,7 @@ public class Constant_Strings_Portuguese : MonoBehaviour
 	public static string SPEED = "Velocidade";
 
 	[NonSerialized]
-	public static string KM_HR = "qm/h";
+	public static string KM_HR = "km/h";
 
 	[NonSerialized]
 	public static string POSITION = "Pos";
