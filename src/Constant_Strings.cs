@@ -85,92 +85,84 @@ public class Constant_Strings : MonoBehaviour
 	{
 		if(lang == (int)LanguageType.English)
 		{
-			var tempConstant_Strings_English = new Constant_Strings_English();
-			tempConstant_Strings_English.setLangStrings();
+			new Constant_Strings_English().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.French)
 		{
-			var tempConstant_Strings_French = new Constant_Strings_French();
-			tempConstant_Strings_French.setLangStrings();
+			new Constant_Strings_French().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.German)
 		{
-			var tempConstant_Strings_German = new Constant_Strings_German();
-			tempConstant_Strings_German.setLangStrings();
+			new Constant_Strings_German().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.Dansk)
 		{
-			var tempConstant_Strings_Dansk = new Constant_Strings_Dansk();
-			tempConstant_Strings_Dansk.setLangStrings();
+			new Constant_Strings_Dansk().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.Dutch)
 		{
-			var tempConstant_Strings_Dutch = new Constant_Strings_Dutch();
-			tempConstant_Strings_Dutch.setLangStrings();
+			new Constant_Strings_Dutch().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.Italian)
 		{
-			var tempConstant_Strings_Italian = new Constant_Strings_Italian();
-			tempConstant_Strings_Italian.setLangStrings();
+			new Constant_Strings_Italian().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.Spanish)
 		{
-			var tempConstant_Strings_Spanish = new Constant_Strings_Spanish();
-			tempConstant_Strings_Spanish.setLangStrings();
+			new Constant_Strings_Spanish().setLangStrings();
 		}
 		else if(lang == (int)LanguageType.Portuguese)
 		{
-			var tempConstant_Strings_Portuguese = new Constant_Strings_Portuguese();
-			tempConstant_Strings_Portuguese.setLangStrings();
+			new Constant_Strings_Portuguese().setLangStrings();
 		}
 	}
 	
 	public static void setSystemLanguage()
 	{
-		var tempString = PlayerPrefs.GetString("language", "default");
-		if(tempString == "en")
+		var languageCode = PlayerPrefs.GetString("language", "default");
+		if(languageCode == "en")
 		{
 			Constant_Init.selectedLang = (int)LanguageType.English;
 		}
 		else
 		{
-			if(tempString == "fr" || tempString == "fr-fr" || tempString == "fr-ca" || tempString == "fr-ch" || tempString == "fr-lu" || tempString == "fr-be")
+			if(languageCode == "fr" || languageCode == "fr-fr" || languageCode == "fr-ca" || languageCode == "fr-ch" || languageCode == "fr-lu" || languageCode == "fr-be")
 			{
 				Constant_Init.selectedLang = (int)LanguageType.French;
 			}
 			else
 			{
-				if(tempString == "de" || tempString == "de-de" || tempString == "de-at" || tempString == "de-li" || tempString == "de-lu" || tempString == "de-ch")
+				if(languageCode == "de" || languageCode == "de-de" || languageCode == "de-at" || languageCode == "de-li" || languageCode == "de-lu" || languageCode == "de-ch")
 				{
 					Constant_Init.selectedLang = (int)LanguageType.German;
 				}
 				else
 				{
-					if(tempString == "da")
+					if(languageCode == "da")
 					{
 						Constant_Init.selectedLang = (int)LanguageType.Dansk;
 					}
 					else
 					{
-						if(tempString == "nl" || tempString == "nl-nl" || tempString == "nl-be")
+						if(languageCode == "nl" || languageCode == "nl-nl" || languageCode == "nl-be")
 						{
 							Constant_Init.selectedLang = (int)LanguageType.Dutch;
 						}
 						else
 						{
-							if(tempString == "it" || tempString == "it-it" || tempString == "it-ch")
+							if(languageCode == "it" || languageCode == "it-it" || languageCode == "it-ch")
 							{
 								Constant_Init.selectedLang = (int)LanguageType.Italian;
 							}
 							else
 							{
-								if(tempString == "es" || tempString == "es-es")
+								if(languageCode == "es" || languageCode == "es-es")
 								{
 									Constant_Init.selectedLang = (int)LanguageType.Spanish;
 								}
 								else
 								{
-									if(tempString == "pt" || tempString == "pt-pt" || tempString == "pt-br")
+									if(languageCode == "pt" || languageCode == "pt-pt" || languageCode == "pt-br")
 									{
 										Constant_Init.selectedLang = (int)LanguageType.Portuguese;
 									}
