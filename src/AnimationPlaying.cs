@@ -31,13 +31,12 @@ public class AnimationPlaying : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		var value = true;
-		if(this.gameStarted != value && Constant_Init.gameState == (int)GameState.GAMEPLAY)
+		if(!this.gameStarted && Constant_Init.gameState == (int)GameState.GAMEPLAY)
 		{
 			this.gameStarted = true;
 			this.animation.Play("Take 001");
 		}
-		if(this.gameEnd != value && this.playerDone == value)
+		if(!this.gameEnd && this.playerDone)
 		{
 			this.gameEnd = true;
 			this.animation.Play("STANDING");
