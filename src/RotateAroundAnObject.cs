@@ -29,18 +29,7 @@ public class RotateAroundAnObject : MonoBehaviour
 		if(this.executeOnce && Constant_Init.gamePaused)
 		{
 			StartCoroutine_Auto(this.waitforSomeTimeBeforeStoping());
-			var tempForX = this.target.position.x + 10;
-			var tempPosition = this.transform.position;
-			tempPosition.x = tempForX;
-			this.transform.position = tempPosition;
-			var tempForY = this.target.position.y + this.height;
-			var tempPosition1 = this.transform.position;
-			tempPosition1.y = tempForY;
-			this.transform.position = tempPosition1;
-			var tempForZ = this.target.position.z + 10;
-			var tempPosition2 = this.transform.position;
-			tempPosition2.z = tempForZ;
-			this.transform.position = tempPosition2;
+			this.transform.position = new Vector3(this.target.position.x + 10, this.target.position.y + this.height, this.target.position.z + 10);
 		}
 		this.transform.RotateAround(this.target.position, Vector3.up, 30 * Time.deltaTime);
 		this.transform.LookAt(this.target);
