@@ -9,11 +9,11 @@ public class SmoothFollowAndRotate : MonoBehaviour
 	public float height;
 	public float heightDamping;
 	public float rotationDamping;
-	public object wantedRotationAngle;
-	public object wantedHeight;
-	public object currentRotationAngle;
-	public object currentHeight;
-	public object currentRotation;
+	public float wantedRotationAngle;
+	public float wantedHeight;
+	public float currentRotationAngle;
+	public float currentHeight;
+	public Quaternion currentRotation;
 	public SmoothFollowAndRotate()
 	{
 		this.distance = 10.0f;
@@ -32,14 +32,13 @@ public class SmoothFollowAndRotate : MonoBehaviour
 		this.wantedHeight = this.target.position.y + this.height;
 		this.currentRotationAngle = this.transform.eulerAngles.y;
 		this.currentHeight = this.transform.position.y;
-		this.currentRotationAngle = Mathf.LerpAngle((float)this.currentRotationAngle, (float)this.wantedRotationAngle, this.rotationDamping * Time.deltaTime);
-		this.currentHeight = Mathf.Lerp((float)this.currentHeight, (float)this.wantedHeight, this.heightDamping * Time.deltaTime);
-		this.currentRotation = Quaternion.Euler(0, (float)this.currentRotationAngle, 0);
+		this.currentRotationAngle = Mathf.LerpAngle(this.currentRotationAngle, this.wantedRotationAngle, this.rotationDamping * Time.deltaTime);
+		this.currentHeight = Mathf.Lerp(this.currentHeight, this.wantedHeight, this.heightDamping * Time.deltaTime);
+		this.currentRotation = Quaternion.Euler(0, this.currentRotationAngle, 0);
 		this.transform.position = this.target.position;
-		this.transform.position -= (Quaternion)this.currentRotation * Vector3.forward * this.distance;
-		var tempCurrentHeight = this.currentHeight;
+		this.transform.position -= this.currentRotation * Vector3.forward * this.distance;
 		var tempPosition = this.transform.position;
-		tempPosition.y = (float)tempCurrentHeight;
+		tempPosition.y = this.currentHeight;
 		this.transform.position = tempPosition;
 		this.transform.RotateAround(this.target.position, Vector3.up, 30 * Time.deltaTime);
 		this.transform.LookAt(this.target);
